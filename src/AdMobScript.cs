@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class AdMobScript : MonoBehaviour
+{
+	void Start()
+	{
+		RequestInterstitial();
+	}
+	private void RequestInterstitial()
+	{
+		string adUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_AD_UNIT_ID";
+
+		// Requested once at Start so the full-screen ad is preloaded.
+		GoogleMobileAds.Api.InterstitialAd interstitial = new GoogleMobileAds.Api.InterstitialAd(adUnitId);
+		GoogleMobileAds.Api.AdRequest request = new GoogleMobileAds.Api.AdRequest.Builder().Build();
+		interstitial.LoadAd(request);
+	}
+}
