@@ -1,4 +1,4 @@
-// Plays Unity's part: creates the scripts and sends them its messages.
+// Plays Unity's part.
 using System.Reflection;
 using UnityEngine;
 

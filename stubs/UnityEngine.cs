@@ -1,4 +1,4 @@
-// Stand-in for Unity: only what the scripts and the example use.
+// Stand-in for Unity.
 namespace UnityEngine
 {
 	public class MonoBehaviour
