@@ -19,28 +19,29 @@ namespace GoogleMobileAds.Api
 			}
 		}
 	}
-	public class BannerView
+	public class Ad
 	{
-		string ad;
+		protected string ad;
+		public void LoadAd(AdRequest request)
+		{
+			System.Console.WriteLine(ad);
+		}
+		public void Destroy()
+		{
+		}
+	}
+	public class BannerView : Ad
+	{
 		public BannerView(string adUnitId, AdSize size, AdPosition position)
 		{
 			ad = size + " ad, " + position + ": " + adUnitId;
 		}
-		public void LoadAd(AdRequest request)
-		{
-			System.Console.WriteLine(ad);
-		}
 	}
-	public class InterstitialAd
+	public class InterstitialAd : Ad
 	{
-		string ad;
 		public InterstitialAd(string adUnitId)
 		{
 			ad = "Interstitial ad: " + adUnitId;
-		}
-		public void LoadAd(AdRequest request)
-		{
-			System.Console.WriteLine(ad);
 		}
 	}
 }
